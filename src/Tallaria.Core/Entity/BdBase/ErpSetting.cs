@@ -1,5 +1,4 @@
 using Admin.NET.Core;
-using Lanvirex.Core.Enum.System;
 using SqlSugar;
 
 namespace Lanvirex.Core.Entity;

@@ -1,0 +1,2 @@
+global using SqlSugar;
+global using Admin.NET.Core;
