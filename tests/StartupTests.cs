@@ -82,4 +82,15 @@ public sealed class StartupTests : IDisposable
         Assert.Equal("慧仓储", Query("main.db", "SELECT Value FROM SysConfig WHERE Code = 'lanvirex_sys_title'")[0][0]);
         Assert.Contains("{\"Entity\":\"sysMenu\",\"Description\":\"系统菜单表\",\"Database\":\"main.db\",\"Rows\":130}", JsonConvert.SerializeObject(tables));
     }
+
+    [Fact]
+    public void EverySeededMenuHangsUnderASeededOrHostMenu()
+    {
+        Program.Start(_folder);
+
+        long[] hostMenus = [1310000000101, 1310000000301, 1310000000601];
+        var orphans = Query("main.db", "SELECT Id, Pid FROM SysMenu WHERE Pid <> 0 AND Pid NOT IN (SELECT Id FROM SysMenu)")
+            .Where(r => !hostMenus.Contains((long)r[1]));
+        Assert.Empty(orphans);
+    }
 }

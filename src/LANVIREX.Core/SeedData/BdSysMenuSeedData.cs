@@ -132,7 +132,7 @@ namespace Lanvirex.Core.SeedData
                     new SysMenu // 装箱路由
                 {
                     Id=1350000049000,
-                    Pid=1350000040000,
+                    Pid=1350_0000_0400_00,
                     Title = "装箱(小传)", Path=   "/proj/ProjBarPackage/sytatec/sytatec"  ,
                     Icon = "ele-Box", Type = MenuTypeEnum.Menu, Component = ""
                     , Name = ""
@@ -232,8 +232,8 @@ namespace Lanvirex.Core.SeedData
 
                     new SysMenu // 装箱路由
                 {
-                    Id=1350000050001,
-                    Pid=1350000040000,
+                    Id=1350000049001,
+                    Pid=1350_0000_0400_00,
                     Title = "装箱(zaltanor)", Path=   "/proj/ProjBarPackage/zaltanor/zaltanor"  ,
                     Icon = "ele-Box", Type = MenuTypeEnum.Menu, Component = ""
                     , Name = ""
@@ -333,7 +333,7 @@ namespace Lanvirex.Core.SeedData
                     new SysMenu // 装箱路由
                 {
                     Id=1350000049002,
-                    Pid=1350000040000,
+                    Pid=1350_0000_0400_00,
                     Title = "装箱(三码合一)", Path=   "/proj/ProjThreeinoneBarPackage/三码合一/三码合一"  ,
                     Icon = "ele-Box", Type = MenuTypeEnum.Menu, Component = ""
                     , Name = ""
@@ -453,7 +453,7 @@ namespace Lanvirex.Core.SeedData
                  new SysMenu // 装箱路由
                 {
                     Id=1350000049003,
-                    Pid=1350000040000,
+                    Pid=1350_0000_0400_00,
                     Title = "装箱(一码到底)", Path=   "/proj/ProjAlnedorBarPackage/一码到底/一码到底"  ,
                     Icon = "ele-Box", Type = MenuTypeEnum.Menu, Component = ""
                     , Name = ""
