@@ -50,8 +50,10 @@ public static class Program
 
             void Create(Type type, string file)
             {
+                if (tables.ContainsKey(type))
+                    return;
                 CreateTable(Open(file), type);
-                tables.TryAdd(type, new TableInfo { Entity = type.Name, Description = type.GetCustomAttribute<SugarTable>()?.TableDescription, Database = file });
+                tables[type] = new TableInfo { Entity = type.Name, Description = type.GetCustomAttribute<SugarTable>()?.TableDescription, Database = file };
             }
 
             var types = typeof(ZfTableAttribute).Assembly.GetTypes();

@@ -48,37 +48,26 @@ public interface ISqlSugarEntitySeedData<TEntity> where TEntity : class, new()
 [SugarTable(null, "系统菜单表")]
 public class SysMenu : EntityBase
 {
-    [SugarColumn(ColumnDescription = "父Id")]
     public long Pid { get; set; }
 
-    [SugarColumn(ColumnDescription = "菜单类型")]
     public MenuTypeEnum Type { get; set; }
 
-    [SugarColumn(ColumnDescription = "路由名称", Length = 64)]
     public string? Name { get; set; }
 
-    [SugarColumn(ColumnDescription = "路由地址", Length = 128)]
     public string? Path { get; set; }
 
-    [SugarColumn(ColumnDescription = "组件路径", Length = 128)]
     public string? Component { get; set; }
 
-    [SugarColumn(ColumnDescription = "权限标识", Length = 128)]
     public string? Permission { get; set; }
 
-    [SugarColumn(ColumnDescription = "菜单名称", Length = 64)]
     public string Title { get; set; } = "";
 
-    [SugarColumn(ColumnDescription = "图标", Length = 128)]
     public string? Icon { get; set; }
 
-    [SugarColumn(ColumnDescription = "所属应用", Length = 64)]
     public string? Application { get; set; }
 
-    [SugarColumn(ColumnDescription = "是否隐藏")]
     public bool IsHide { get; set; }
 
-    [SugarColumn(ColumnDescription = "排序")]
     public int OrderNo { get; set; }
 }
 
@@ -86,25 +75,18 @@ public class SysMenu : EntityBase
 [SugarTable(null, "系统参数配置表")]
 public class SysConfig : EntityBase
 {
-    [SugarColumn(ColumnDescription = "名称", Length = 64)]
     public string Name { get; set; } = "";
 
-    [SugarColumn(ColumnDescription = "编码", Length = 64)]
     public string? Code { get; set; }
 
-    [SugarColumn(ColumnDescription = "属性值", Length = 64)]
     public string? Value { get; set; }
 
-    [SugarColumn(ColumnDescription = "是否是内置参数")]
     public YesNoEnum SysFlag { get; set; }
 
-    [SugarColumn(ColumnDescription = "分组编码", Length = 64)]
     public string? GroupCode { get; set; }
 
-    [SugarColumn(ColumnDescription = "排序")]
     public int OrderNo { get; set; }
 
-    [SugarColumn(ColumnDescription = "备注", Length = 256)]
     public string? Remark { get; set; }
 }
 
