@@ -1,6 +1,9 @@
+using Lanvirex.Core.Converter;
 using Lanvirex.Example;
 using Microsoft.Data.Sqlite;
 using Newtonsoft.Json;
+using SqlSugar;
+using System.Reflection;
 using Xunit;
 
 namespace Lanvirex.Core.Tests;
@@ -68,6 +71,25 @@ public sealed class StartupTests : IDisposable
         Assert.Equal("TEXT", Columns("zf.db", "ProcessRecord")["Barcode"][2]);
         Assert.False(Columns("main.db", "BdMaterial").ContainsKey("Unit"));
         Assert.Equal(["FuncKey", "SourceBillKey", "SourceBillId", "SourceBillEntryId"], IndexColumns("main.db", "index_BarBarcodeMade_FSSS"));
+    }
+
+    [Fact]
+    public void OneToManyNavigationsJoinOnTheChildsParentIdColumn()
+    {
+        var tables = Program.Start(_folder);
+
+        var navigations = typeof(CamelCaseValueConverter).Assembly.GetTypes()
+            .SelectMany(t => t.GetProperties())
+            .Select(p => (Child: p.PropertyType.GetGenericArguments().FirstOrDefault(), Navigate: p.GetCustomAttribute<Navigate>()))
+            .Where(n => n.Navigate?.NavigateType == NavigateType.OneToMany)
+            .ToList();
+        Assert.NotEmpty(navigations);
+        foreach (var (child, navigate) in navigations)
+        {
+            var table = tables.Single(t => t.Entity == child!.Name);
+            var column = Columns(table.Database, child!.Name)[navigate!.Name];
+            Assert.Equal(0L, column[5]);
+        }
     }
 
     [Fact]
