@@ -9,6 +9,6 @@ public class BarBarcodeEx : EntityTenant
     /// <summary>
     /// 源单关系
     /// </summary>
-    [SugarColumn(ColumnDescription = "源单关系", ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "源单关系", ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string? SourceRelation { get; set; }
 }

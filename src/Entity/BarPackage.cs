@@ -494,7 +494,7 @@ public class BarPackage : Admin.NET.Core.EntityTenant
     /// <summary>
     /// 父箱Ids
     /// </summary>
-    [SugarColumn(ColumnDescription = "父箱Ids", ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "父箱Ids", ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string ParentPackageIds { get; set; }
 
     /// <summary>

@@ -498,7 +498,7 @@ public class BarPallet : EntityTenant
     /// <summary>
     /// 父托Ids
     /// </summary>
-    [SugarColumn(ColumnDescription = "父托Ids", ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "父托Ids", ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string? ParentPackageIds { get; set; }
 
     /// <summary>

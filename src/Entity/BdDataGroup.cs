@@ -25,7 +25,7 @@ public class BdDataGroup : EsBdEntityBase
     /// <summary>
     /// 父Ids
     /// </summary>
-    [SugarColumn(ColumnDescription = "父Ids", ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "父Ids", ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string? Pids { get; set; }
 
     /// <summary>

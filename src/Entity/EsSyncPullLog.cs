@@ -30,19 +30,19 @@ namespace Lanvirex.Core.Entity
         /// <summary>
         /// 提交参数
         /// </summary>
-        [SugarColumn(ColumnDescription = "提交参数", ColumnDataType = "varcharmax,longtext,text,clob")]
+        [SugarColumn(ColumnDescription = "提交参数", ColumnDataType = StaticConfig.CodeFirst_BigString)]
         public string Param { get; set; }
 
         /// <summary>
         /// 结果
         /// </summary>
-        [SugarColumn(ColumnDescription = "结果", ColumnDataType = "varcharmax,longtext,text,clob")]
+        [SugarColumn(ColumnDescription = "结果", ColumnDataType = StaticConfig.CodeFirst_BigString)]
         public string Result { get; set; }
 
         /// <summary>
         /// 消息
         /// </summary>
-        [SugarColumn(ColumnDescription = "消息", ColumnDataType = "varcharmax,longtext,text,clob")]
+        [SugarColumn(ColumnDescription = "消息", ColumnDataType = StaticConfig.CodeFirst_BigString)]
         public string Message { get; set; }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace Lanvirex.Core.Entity
         /// <summary>
         /// 脚本
         /// </summary>
-        [SugarColumn(ColumnDescription = "脚本", ColumnDataType = "varcharmax,longtext,text,clob")]
+        [SugarColumn(ColumnDescription = "脚本", ColumnDataType = StaticConfig.CodeFirst_BigString)]
         public string Script { get; set; }
 
         /// <summary>

@@ -63,13 +63,13 @@ namespace Lanvirex.Core.Entity
         /// <summary>
         /// 绑定物料Json
         /// </summary>
-        [SugarColumn(ColumnDescription = "绑定物料Json", ColumnDataType = "varcharmax,longtext,text,clob")]
+        [SugarColumn(ColumnDescription = "绑定物料Json", ColumnDataType = StaticConfig.CodeFirst_BigString)]
         public string BindJson { get; set; }
 
         /// <summary>
         /// 显示料号Json
         /// </summary>
-        [SugarColumn(ColumnDescription = "显示料号Json", ColumnDataType = "varcharmax,longtext,text,clob")]
+        [SugarColumn(ColumnDescription = "显示料号Json", ColumnDataType = StaticConfig.CodeFirst_BigString)]
         public string DisplayPartNumberJson { get; set; }
 
         /// <summary>

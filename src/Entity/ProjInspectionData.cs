@@ -78,7 +78,7 @@ namespace Lanvirex.Core.Entity
         /// <summary>
         /// 测试详情
         /// </summary>
-        [SugarColumn(ColumnDescription = "测试详情", ColumnDataType = "varcharmax,longtext,text,clob")]
+        [SugarColumn(ColumnDescription = "测试详情", ColumnDataType = StaticConfig.CodeFirst_BigString)]
         public string TestInfo { get; set; }
 
         /// <summary>

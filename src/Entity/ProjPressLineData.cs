@@ -73,7 +73,7 @@ namespace Lanvirex.Core.Entity
         /// <summary>
         /// 回传错误信息
         /// </summary>
-        [SugarColumn(ColumnDescription = "回传错误信息", ColumnDataType = "varcharmax,longtext,text,clob")]
+        [SugarColumn(ColumnDescription = "回传错误信息", ColumnDataType = StaticConfig.CodeFirst_BigString)]
         public string ErrorMsg { get; set; }
 
         /// <summary>
