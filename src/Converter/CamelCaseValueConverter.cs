@@ -19,7 +19,7 @@ public class CamelCaseValueConverter : JsonConverter
             return;
         }
 
-        writer.WriteValue(NamingStrategy.GetPropertyName(value?.ToString() ?? "", false));
+        writer.WriteValue(NamingStrategy.GetPropertyName(value.ToString() ?? "", false));
     }
 
     /// <inheritdoc />

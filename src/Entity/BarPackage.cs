@@ -10,7 +10,7 @@ namespace Lanvirex.Core.Entity;
 /// </summary>
 [SugarTable(null, "装箱")]
 [SugarIndex("index_{table}_P", nameof(PackageBarcode), OrderByType.Asc)]
-public class BarPackage : Admin.NET.Core.EntityTenant
+public class BarPackage : EntityTenant
 {
     /// <summary>
     /// 功能点Key

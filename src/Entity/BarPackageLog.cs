@@ -6,7 +6,7 @@ namespace Lanvirex.Core.Entity;
 /// 装箱日志
 /// </summary>
 [SugarTable(null, "装箱日志")]
-public class BarPackageLog : Admin.NET.Core.EntityTenant
+public class BarPackageLog : EntityTenant
 {
     /// <summary>
     /// 操作事务Id（Pda事务Id）
