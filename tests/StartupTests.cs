@@ -98,15 +98,15 @@ public sealed class StartupTests : IDisposable
         Program.Start(_folder);
         var tables = Program.Start(_folder);
 
-        Assert.Equal(130, tables.Single(t => t.Entity == "SysMenu").Rows);
+        Assert.Equal(129, tables.Single(t => t.Entity == "SysMenu").Rows);
         Assert.Equal(6, tables.Single(t => t.Entity == "SysConfig").Rows);
-        Assert.Equal(130L, Query("main.db", "SELECT COUNT(*) FROM SysMenu")[0][0]);
+        Assert.Equal(129L, Query("main.db", "SELECT COUNT(*) FROM SysMenu")[0][0]);
         Assert.Equal("慧仓储", Query("main.db", "SELECT Value FROM SysConfig WHERE Code = 'lanvirex_sys_title'")[0][0]);
-        Assert.Contains("{\"Entity\":\"sysMenu\",\"Description\":\"系统菜单表\",\"Database\":\"main.db\",\"Rows\":130}", JsonConvert.SerializeObject(tables));
+        Assert.Contains("{\"Entity\":\"sysMenu\",\"Description\":\"系统菜单表\",\"Database\":\"main.db\",\"Rows\":129}", JsonConvert.SerializeObject(tables));
     }
 
     [Fact]
-    public void EverySeededMenuHangsUnderASeededOrHostMenu()
+    public void SeededMenusHangUnderKnownMenusAndGrantEachPermissionOnce()
     {
         Program.Start(_folder);
 
@@ -114,5 +114,6 @@ public sealed class StartupTests : IDisposable
         var orphans = Query("main.db", "SELECT Id, Pid FROM SysMenu WHERE Pid <> 0 AND Pid NOT IN (SELECT Id FROM SysMenu)")
             .Where(r => !hostMenus.Contains((long)r[1]));
         Assert.Empty(orphans);
+        Assert.Empty(Query("main.db", "SELECT Permission FROM SysMenu WHERE Permission <> '' GROUP BY Permission HAVING COUNT(*) > 1"));
     }
 }

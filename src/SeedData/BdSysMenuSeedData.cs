@@ -547,16 +547,6 @@ namespace Lanvirex.Core.SeedData
                     , CreateTime = DateTime.Parse("2022-02-10")
                 ,OrderNo=100
                     },
-                    new SysMenu // 导出
-                {
-                    Id=1450000052009,
-                    Pid=1350000049003,
-                    Title = "导出", Path= "", Permission="/proj/ProjAlnedorBarPackage/一码到底/一码到底:export",
-                    Icon = "ele-Box", Type = MenuTypeEnum.Btn, Component = ""
-                    , Name = ""
-                    , CreateTime = DateTime.Parse("2022-02-10")
-                ,OrderNo=100
-                    },
                     new SysMenu // 客户导出
                 {
                     Id=1450000052010,
